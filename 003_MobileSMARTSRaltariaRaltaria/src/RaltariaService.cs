@@ -70,7 +70,9 @@ namespace MobileSMARTS.Raltaria.Raltaria
                 // Reading Model here fills the cache and logs the detected model.
                 FreyModel deviceModel = RaltariaService.Model;
 
-                // The Master device object is returned whatever the detected model is.
+                // et5001 gets the Glider device object, every other model the Master one.
+                if (deviceModel == FreyModel.et5001)
+                    return new RaltariaFreyGliderRemoteComputer();
                 return new RaltariaFreyMasterRemoteComputer();
             }
             catch (Exception exc)

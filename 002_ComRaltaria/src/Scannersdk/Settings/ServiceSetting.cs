@@ -1,0 +1,94 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Raltaria.Scannersdk.Settings {
+	[global::Android.Runtime.Register ("com/raltaria/scannersdk/settings/ServiceSetting", DoNotGenerateAcw=true)]
+	public class ServiceSetting : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/raltaria/scannersdk/settings/ServiceSetting", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ServiceSetting); }
+		}
+
+		protected ServiceSetting (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public ServiceSetting () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (ServiceSetting)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static IntPtr id_getValue_I;
+		[Register ("getValue", "(I)I", "")]
+		public unsafe int GetValue (int p0)
+		{
+			if (id_getValue_I == IntPtr.Zero)
+				id_getValue_I = JNIEnv.GetMethodID (class_ref, "getValue", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallIntMethod (Handle, id_getValue_I, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_getStrValue_I;
+		[Register ("getStrValue", "(I)Ljava/lang/String;", "")]
+		public unsafe string GetStrValue (int p0)
+		{
+			if (id_getStrValue_I == IntPtr.Zero)
+				id_getStrValue_I = JNIEnv.GetMethodID (class_ref, "getStrValue", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getStrValue_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setValue_II;
+		[Register ("setValue", "(II)V", "")]
+		public unsafe void SetValue (int p0, int p1)
+		{
+			if (id_setValue_II == IntPtr.Zero)
+				id_setValue_II = JNIEnv.GetMethodID (class_ref, "setValue", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setValue_II, __args);
+			} finally {
+			}
+		}
+	}
+}
