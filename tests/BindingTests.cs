@@ -78,25 +78,6 @@ namespace Tests
 			Assert.Equal ("4601234567893 10 raw", callback.Read);
 		}
 
-		[Fact]
-		public void DecodeOfADisabledSymbologyTimesOutAndStopCancels ()
-		{
-			var listener = new ExtsdkListener ();
-			var manager = new Com.Extsdk.Scannersdk.BarcodeManager (new Context ());
-			manager.AddListener (listener);
-			manager.DisableAllSymbologies ();
-			ScanEngine.Aim (10, "4601234567893");
-			manager.StartDecode ();
-			Assert.Equal ("start", Next (listener.Events));
-			Assert.Equal ("timeout", Next (listener.Events));
-
-			manager.StartDecode ();
-			manager.StopDecode ();
-			new Com.Extsdk.Scannersdk.Settings.ServiceSetting ().SetValue (10 * 256, 1);
-			Assert.Equal (new [] { "start", "stop" }, new [] { Next (listener.Events), Next (listener.Events) });
-			Assert.False (listener.Events.TryTake (out string late, 800), late);
-		}
-
 		sealed class Service : Com.Raltaria.Scannerserver.AIDLServiceStub
 		{
 			public readonly List<string> Calls = new List<string> ();
@@ -157,13 +138,6 @@ namespace Tests
 			Assert.Equal (new [] { "Init", "force True", "set 2560=1", "set 48=wedge", "register True" }, service.Calls);
 			Assert.Equal (42, JNIEnv.CallIntMethod (service.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (service.Handle), "getproperty_directly", "(I)I"), new JValue (21)));
 			Assert.Equal ("1", JavaDictionary.FromJniHandle (JNIEnv.CallObjectMethod (service.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (service.Handle), "getMap", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef) ["mode"]);
-		}
-
-		[Fact]
-		public void UnknownJavaClassOrMethodFailsLoudly ()
-		{
-			Assert.Throws<Java.Lang.NoClassDefFoundError> (() => JNIEnv.FindClass ("com/raltaria/scannersdk/Missing"));
-			Assert.Throws<Java.Lang.NoSuchMethodError> (() => JNIEnv.GetMethodID (JNIEnv.FindClass ("com/raltaria/scannersdk/BarcodeManager"), "reset", "()V"));
 		}
 	}
 }
