@@ -116,10 +116,7 @@ namespace Cleverence.Barcoding.Remote
 			return Build.Model;
 		}
 
-		public virtual string GetDeviceName ()
-		{
-			return Build.Model + "-" + Build.Serial;
-		}
+		public abstract string GetDeviceName ();
 
 		public virtual string GetManufacturer ()
 		{
