@@ -4,7 +4,6 @@
 // Java.Lang.Object subclass made in C#). Calls on Java-side objects run their C# methods of that
 // Java name; calls on managed peers go through the connectors of their [Register] attributes.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

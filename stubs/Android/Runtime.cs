@@ -2,7 +2,6 @@
 // in-process Java object space of JavaSpace.cs.
 using System;
 using System.Collections;
-using System.Linq;
 
 namespace Android.Runtime
 {
