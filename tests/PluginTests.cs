@@ -80,6 +80,8 @@ namespace Tests
 			Assert.Contains ("disconnect True", run.Lines);
 			Assert.Equal (1, run.Lines.Count (l => l == "scan 4601234567893 Ean13"));
 			Assert.True (System.Array.IndexOf (run.Lines, "scan 4601234567893 Ean13") > System.Array.LastIndexOf (run.Lines, "connect True"));
+			// A disconnect right after the connect comes while the connect event is still on its way.
+			Assert.DoesNotContain ("Uncaught exception", HostRun.Start ("it4301", "connect;disconnect;sleep 100").Errors);
 		}
 
 		[Theory]
@@ -111,6 +113,9 @@ namespace Tests
 			Assert.Contains ("BTT: OnTimeout", run.Errors);
 			Assert.Equal ("scan 4601234567893 Ean13", Assert.Single (run.Lines, l => l.StartsWith ("scan ")));
 			Assert.True (System.Array.IndexOf (run.Lines, "scan 4601234567893 Ean13") > System.Array.LastIndexOf (run.Lines, "ok"));
+
+			HostRun offWhileDecoding = HostRun.Start ("it4301", "connect;on;down 265;off;up 265;sleep 800;on;" + Ean13Label + ";" + Press);
+			Assert.Contains ("scan 4601234567893 Ean13", offWhileDecoding.Lines);
 		}
 
 		[Fact]

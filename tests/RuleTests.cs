@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Threading;
 using Cleverence.Barcoding;
 using MobileSMARTS.Raltaria;
@@ -20,6 +21,8 @@ namespace Tests
 			Assert.Equal (BarcodeType.Ean8, CodeIds.CodeToType (CodeIds.EAN8_ADDON5));
 			Assert.Equal (BarcodeType.None, CodeIds.CodeToType (99));
 			Assert.Equal (CodeIds.EAN13, CodeIds.TypeToCode (BarcodeType.Ean13));
+			Assert.Equal (CodeIds.EAN8, CodeIds.TypeToCode (BarcodeType.Ean8));
+			Assert.Equal (CodeIds.CODE39, CodeIds.TypeToCode (BarcodeType.Code39));
 			Assert.Equal (CodeIds.OTHERS, CodeIds.TypeToCode (BarcodeType.Gs1_128));
 			Assert.Equal (12546, CodeIds.TypeToEnableCode (BarcodeType.Ean13Addon5));
 			Assert.Equal (CodeIds.TypeToEnableCode (BarcodeType.Ean128), CodeIds.TypeToEnableCode (BarcodeType.Gs1_128));
@@ -37,6 +40,22 @@ namespace Tests
 
 			Assert.True (done);
 			Assert.Equal ("main", ranOn.Name);
+		}
+
+		[Fact]
+		public void ExecutorThatStopsWaitingLeavesThePostedActionToFinishCleanly ()
+		{
+			var errors = new StringWriter ();
+			TextWriter standardError = Console.Error;
+			Console.SetError (errors);
+			try {
+				Assert.False (FuncExecutorHelper.ExecuteInMainLooper (() => Thread.Sleep (300), 50));
+				Assert.True (FuncExecutorHelper.ExecuteInMainLooper (() => { }, -5));
+				Assert.True (FuncExecutorHelper.ExecuteInMainLooper (() => { }, -1));
+			} finally {
+				Console.SetError (standardError);
+			}
+			Assert.DoesNotContain ("Uncaught exception", errors.ToString ());
 		}
 	}
 }

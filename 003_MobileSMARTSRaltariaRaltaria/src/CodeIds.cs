@@ -197,9 +197,10 @@ namespace MobileSMARTS.Raltaria.Raltaria
 
             foreach (var pair in typesByCodeId)
             {
-                // When several code ids share a type, the one iterated last wins, so the reverse
-                // lookup of a shared type keeps only one id.
-                codeIdsByType[pair.Value] = pair.Key;
+                // When several code ids share a type, the first one listed is kept, e.g. EAN8
+                // rather than its add-ons.
+                if (!codeIdsByType.ContainsKey(pair.Value))
+                    codeIdsByType[pair.Value] = pair.Key;
             }
         }
 

@@ -91,12 +91,12 @@ namespace MobileSMARTS.Raltaria.Raltaria
 
             try
             {
-                // If construction throws, the exception is dropped and null is returned after the
-                // log line.
+                // If construction throws, the exception is logged and null is returned.
                 return new Raltaria2DScanner(this);
             }
-            catch (Exception)
+            catch (Exception exc)
             {
+                Log.Write(exc);
             }
 
             Log.Write("Bitatec scanner  End Null", Log.LogType.WARNING);

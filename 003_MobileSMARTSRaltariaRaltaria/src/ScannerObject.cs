@@ -173,8 +173,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
         /// </summary>
         internal void StopScanning()
         {
-			// While disabled this returns early, so decoding started before TurnOff is not stopped
-			// here.
+			// While disabled this returns early; TurnOff has already stopped any decoding.
 			if (!this._scannerEnabled)
 				return;
 
@@ -193,7 +192,9 @@ namespace MobileSMARTS.Raltaria.Raltaria
 
         internal void TurnOff()
         {
-			// Only clears the flag; decoding already in progress is not stopped.
+			// Decoding in progress is stopped first, as StopScanning does nothing once the flag is
+			// cleared.
+			this.StopScanning();
 			this._scannerEnabled = false;
         }
 

@@ -119,13 +119,14 @@ namespace MobileSMARTS.Raltaria.Raltaria.SDKWrapper
         #region Events
         public void OnConnect()
         {
-            if (_eventListener != null)
+            // The listener is taken when the event is posted, so a RemoveListener in between
+            // does not leave the delayed action a null one.
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
-                // The listener is read when the delayed action runs, not when posted, so a
-                // RemoveListener in between leads to a call on null.
                 _delayHandler.PostDelayed(() =>
                    {
-                       _eventListener.OnConnect();
+                       listener.OnConnect();
                    }, DEFAULT_TIMEOUT);
             }
 
@@ -133,57 +134,62 @@ namespace MobileSMARTS.Raltaria.Raltaria.SDKWrapper
 
         public void OnDisconnect()
         {
-            if (_eventListener != null)
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
                 _delayHandler.PostDelayed(() =>
                    {
-                       _eventListener.OnDisconnect();
+                       listener.OnDisconnect();
                    }, DEFAULT_TIMEOUT);
             }
         }
 
         public void OnReadData(BarcodeData p0)
         {
-            if (_eventListener != null)
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
                 _delayHandler.PostDelayed(() =>
                 {
                     // Text and CodeID are read only when the delayed action runs, not at callback
                     // time.
-                    _eventListener.OnReadData(p0.Text, p0.CodeID);
+                    listener.OnReadData(p0.Text, p0.CodeID);
                 }, DEFAULT_TIMEOUT);
             }
         }
 
         public void OnStart()
         {
-            if (_eventListener != null)
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
                 _delayHandler.PostDelayed(() =>
                 {
-                    _eventListener.OnStart();
+                    listener.OnStart();
                 }, DEFAULT_TIMEOUT);
             }
         }
 
         public void OnStop()
         {
-            if (_eventListener != null)
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
                 _delayHandler.PostDelayed(() =>
                 {
-                    _eventListener.OnStop();
+                    listener.OnStop();
                 }, DEFAULT_TIMEOUT);
             }
         }
 
         public void OnTimeout()
         {
-            if (_eventListener != null)
+            IEventListener listener = _eventListener;
+            if (listener != null)
             {
                 _delayHandler.PostDelayed(() =>
                 {
-                    _eventListener.OnTimeout();
+                    listener.OnTimeout();
                 }, DEFAULT_TIMEOUT);
             }
         }

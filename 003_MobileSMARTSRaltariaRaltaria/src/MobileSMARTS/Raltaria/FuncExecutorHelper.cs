@@ -69,7 +69,10 @@ namespace MobileSMARTS.Raltaria
             }
             finally
             {
-                mre?.Dispose();
+                // An event whose action has not run yet is left to the collector, as the action
+                // still sets it.
+                if (mre != null && mre.WaitOne(0))
+                    mre.Dispose();
             }
         }
 
