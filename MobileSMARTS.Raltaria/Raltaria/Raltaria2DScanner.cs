@@ -9,6 +9,7 @@ using Android.Views;
 using Cleverence;
 using Cleverence.Barcoding.Remote;
 using Cleverence.Barcoding;
+using Com.Raltaria.Scannersdk;
 
 namespace MobileSMARTS.Raltaria.Raltaria
 {
@@ -55,7 +56,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
 
             _scanner = new ScannerObject(this, this.context);
 
-            // Disable beeper
+            // Switch off the scan key and toast messages
             FuncExecutorHelper.Execute(SwitchKeyAndToast);
 
             // Init plugin from the props
@@ -188,9 +189,8 @@ namespace MobileSMARTS.Raltaria.Raltaria
         private void SwitchKeyAndToast()
         {
             MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
-            // Settings ids 0 and 3 are written with 0 to silence vibration and audio feedback.
-            serviceSetting.SetValue(0, 0); // Vibration
-            serviceSetting.SetValue(3, 0); // Audio
+            serviceSetting.SetValue(PropertyID.ScankeyEnable, 0);
+            serviceSetting.SetValue(PropertyID.ToastmsgEnable, 0);
         }
 
         private void InitDefaultSymbologies()
@@ -207,15 +207,15 @@ namespace MobileSMARTS.Raltaria.Raltaria
             {
                 // Each id is a code id times 256, with extension sub-ids added at the low end,
                 // e.g. 49 * 256 + 1 = 12545.
-                serviceSetting.SetValue(11 * TO16, 1);
-                serviceSetting.SetValue(10 * TO16, 1);
-                serviceSetting.SetValue(7 * TO16, 1);
-                serviceSetting.SetValue(49 * TO16 + 1, 1);
-                serviceSetting.SetValue(49 * TO16 + 2, 1);
-                serviceSetting.SetValue(49 * TO16 + 3, 1);
-                serviceSetting.SetValue(16 * TO16, 1);
-                serviceSetting.SetValue(17 * TO16, 1);
-                serviceSetting.SetValue(22 * TO16, 1);
+                serviceSetting.SetValue(CodeIds.EAN8 * TO16, 1);
+                serviceSetting.SetValue(CodeIds.EAN13 * TO16, 1);
+                serviceSetting.SetValue(CodeIds.CODE128 * TO16, 1);
+                serviceSetting.SetValue(CodeIds.EXT * TO16 + 1, 1);
+                serviceSetting.SetValue(CodeIds.EXT * TO16 + 2, 1);
+                serviceSetting.SetValue(CodeIds.EXT * TO16 + 3, 1);
+                serviceSetting.SetValue(CodeIds.PDF417 * TO16, 1);
+                serviceSetting.SetValue(CodeIds.DATAMATRIX * TO16, 1);
+                serviceSetting.SetValue(CodeIds.QRCODE * TO16, 1);
             }
 
             // The flag is written after the defaults, so later starts skip them even if some
