@@ -37,16 +37,15 @@ namespace MobileSMARTS.Raltaria.Raltaria
         /// A new setting object is built per call; et5001 gets the Glider setting, every other
         /// model (including unknown ones) gets the Master setting.
         /// </summary>
-        private MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting CreateSetting()
+        private SDKWrapper.IServiceSetting CreateSetting()
         {
-            FreyModel model = RaltariaService.Model;
-            if (model == FreyModel.et5001)
+            if (RaltariaService.Model == FreyModel.et5001)
             {
-                return new MobileSMARTS.Raltaria.Raltaria.SDKWrapper.FreyGliderServiceSetting();
+                return new SDKWrapper.FreyGliderServiceSetting();
             }
             else
             {
-                return new MobileSMARTS.Raltaria.Raltaria.SDKWrapper.FreyMasterServiceSetting();
+                return new SDKWrapper.FreyMasterServiceSetting();
             }
         }
 
@@ -95,7 +94,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
 
             FuncExecutorHelper.Execute(() =>
             {
-                MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+                SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
                     // Short pause after creating the setting object before the first read or
                     // write; removing it may change what the settings service returns.
                     System.Threading.Thread.Sleep(100);
@@ -123,7 +122,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
         {
             FuncExecutorHelper.Execute(() =>
             {
-                MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+                SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
                     System.Threading.Thread.Sleep(100);
 
                     // Walks every BarcodeType; those that TypeToEnableCode rejects are skipped, so
@@ -164,7 +163,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
         {
             FuncExecutorHelper.Execute(() =>
             {
-                MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+                SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
                 // Throws NotSupportedException for a type with no enable code; that exception is
                 // raised inside the executor delegate, not in this method.
                 serviceSetting.SetValue(CodeIds.TypeToEnableCode(type), 0);
@@ -181,21 +180,21 @@ namespace MobileSMARTS.Raltaria.Raltaria
                     _scanner.DisableAllSymbologies();
                 }
 
-                MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+                SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
                 serviceSetting.SetValue(CodeIds.TypeToEnableCode(type), 1);
             });
         }
 
         private void SwitchKeyAndToast()
         {
-            MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+            SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
             serviceSetting.SetValue(PropertyID.ScankeyEnable, 0);
             serviceSetting.SetValue(PropertyID.ToastmsgEnable, 0);
         }
 
         private void InitDefaultSymbologies()
         {
-            MobileSMARTS.Raltaria.Raltaria.SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
+            SDKWrapper.IServiceSetting serviceSetting = CreateSetting();
             // Longer wait than the backup and restore paths before writing defaults.
             System.Threading.Thread.Sleep(500);
             var prefs = PreferenceManager.GetDefaultSharedPreferences(context);

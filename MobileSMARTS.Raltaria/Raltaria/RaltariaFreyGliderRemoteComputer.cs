@@ -18,8 +18,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
         {
             // Name is a fixed prefix plus the hardware serial, e.g. "Raltaria-et5001-" followed by
             // the serial.
-            string name = "Raltaria-et5001-" + Build.Serial;
-            return name;
+            return "Raltaria-et5001-" + Build.Serial;
         }
 
         public override string GetManufacturer()

@@ -17,8 +17,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
         public override string GetDeviceName()
         {
             // Name is a fixed prefix plus the hardware serial.
-            string name = "Raltaria-it4301-" + Build.Serial;
-            return name;
+            return "Raltaria-it4301-" + Build.Serial;
         }
 
         public override string GetManufacturer()

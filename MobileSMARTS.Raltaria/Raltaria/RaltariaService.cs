@@ -67,11 +67,9 @@ namespace MobileSMARTS.Raltaria.Raltaria
             Log.Write("Bitatec service returning device", Log.LogType.WARNING);
             try
             {
-                // Reading Model here fills the cache and logs the detected model.
-                FreyModel deviceModel = RaltariaService.Model;
-
-                // et5001 gets the Glider device object, every other model the Master one.
-                if (deviceModel == FreyModel.et5001)
+                // Reading Model here fills the cache and logs the detected model. et5001 gets the
+                // Glider device object, every other model the Master one.
+                if (RaltariaService.Model == FreyModel.et5001)
                     return new RaltariaFreyGliderRemoteComputer();
                 return new RaltariaFreyMasterRemoteComputer();
             }

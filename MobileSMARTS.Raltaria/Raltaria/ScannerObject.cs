@@ -33,8 +33,7 @@ namespace MobileSMARTS.Raltaria.Raltaria
 			// and log.
 			FuncExecutorHelper.Execute(() =>
 			{
-                FreyModel deviceModel = RaltariaService.Model;
-				if (deviceModel == FreyModel.et5001)
+				if (RaltariaService.Model == FreyModel.et5001)
 				{
 					_barcodeManager = new SDKWrapper.FreyGliderBarcodeManager(_context);
 				}
