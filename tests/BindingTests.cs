@@ -10,8 +10,8 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// Jobs 8 and 9: the two SDK bindings called from C#, and C# implementations called from the
-	/// Java side through JNIEnv.
+	/// The two SDK bindings called from C#, and C# implementations called from the Java side
+	/// through JNIEnv.
 	/// </summary>
 	public class BindingTests
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// Jobs 1-7: the plug-in as the host program finds it by its intent filter and binds it.
+	/// The plug-in as the host program finds it by its intent filter and binds it.
 	/// </summary>
 	public class PluginTests
 	{

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The rules the plug-in's jobs rest on: the code id maps and the executor's fall-back.
+	/// The rules the plug-in rests on: the code id maps and the executor's fall-back.
 	/// </summary>
 	public class RuleTests
 	{
